@@ -1,4 +1,6 @@
 namespace ZensaVia.TelnoFen {
+    using ZensaVia.RefV2;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TelnoFen.IMobileService")]
     public interface IMobileService {
