@@ -54,11 +54,13 @@ namespace ZensaVia.Tests {
         }
 
         [Fact]
-        public void CallsBelowTheMinimumOrToUnknownContactsAreNotRecorded() {
+        public void CallsBelowTheMinimumWithoutATimeOrToUnknownContactsAreNotRecorded() {
             Assert.False(v2.MakeCallV2("+441110001", "C1", "Outbound", Today, "29", 3));
             Assert.False(v2.MakeCallV2("+449999", "X", "Outbound", Today, "60", 3));
-            Assert.False(v2.ImportCallsV2(BackEnd.Body("UserID=3\nContactID=C1\nDuration=60\n\nUserID=3\nContactID=C1\nDuration=abc")));
+            Assert.False(v2.MakeCallV2("+441110001", "C1", "Inbound", "", "60", 3));
+            Assert.False(v2.ImportCallsV2(BackEnd.Body("UserID=3\nContactID=C1\nCallTime=" + Today + "\nDuration=60\n\nUserID=3\nContactID=C1\nDuration=abc")));
             Assert.Equal("1", v2.GetOpenCallsCountV2(3));
+            Assert.Empty(v2.getInboundCallDrillDownV2("Week", 3));
             Assert.Equal("Updated 0", v2.UpdateOpenCallsV2(BackEnd.Body("CallID=K2\n\nCallID=X")));
         }
 
@@ -66,6 +68,7 @@ namespace ZensaVia.Tests {
         public void ALoggedActivityMovesAgeingAndViews() {
             Assert.Null(v2.GetNoTouchDrillDownV2("Contact", "90+", 1).Single(x => x.ID == "C2").Date);
             Assert.False(v2.SaveLogActivityV2(BackEnd.Body("UserID=1\nContactID=C2\nActivityID=9")));
+            Assert.False(v2.SaveLogActivityV2(BackEnd.Body("UserID=1\nContactID=C2\nActivityID=3\nDate=25/12/2026")));
             Assert.True(v2.SaveLogActivityV2(BackEnd.Body("UserID=1\nContactID=C2\nActivityID=3\nDate=" + Today + "\n\nUserID=1\nContactID=C1\nActivityID=1")));
             Assert.Equal(Today, v2.GetNoTouchDrillDownV2("Contact", "0-30", 1).Single(x => x.ID == "C2").Date);
             Assert.Equal(0, v2.GetInactiveClientDrillDownV2("0-30", 1).Single(x => x.ClientID == "CL1").Days);

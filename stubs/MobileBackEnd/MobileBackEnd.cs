@@ -39,6 +39,7 @@ namespace ZensaVia.Stubs {
         static bool Has(string text, string with, string type = null) => string.IsNullOrEmpty(with)
             || (type == "StartsWith" ? text.StartsWith(with, StringComparison.OrdinalIgnoreCase) : text.IndexOf(with, StringComparison.OrdinalIgnoreCase) >= 0);
         static DateTime Day(string date) => DateTime.Parse(date, CultureInfo.InvariantCulture).Date;
+        static bool IsDate(string date) { DateTime d; return DateTime.TryParse(date, CultureInfo.InvariantCulture, DateTimeStyles.None, out d); }
         static int DaysAgo(string date) => (DateTime.Today - Day(date)).Days;
         static bool InView(string date, string view) => view == "Week" ? DaysAgo(date) <= 7 : view == "Month" ? DaysAgo(date) <= 30 : view != "Year" || DaysAgo(date) <= 365;
         static bool Between(string date, string from, string end) => (string.IsNullOrEmpty(from) || Day(date) >= Day(from)) && (string.IsNullOrEmpty(end) || Day(date) <= Day(end));
@@ -193,7 +194,7 @@ namespace ZensaVia.Stubs {
 
         public bool MakeCallV2(string PhnNo, string ContactID, string CallType, string CallTime, string Duration, int UserID) {
             int seconds;
-            if (Row("Contact", ContactID) == null || !int.TryParse(Duration, out seconds) || seconds < int.Parse(GetMinimumCallTimeConfig())) return false;
+            if (Row("Contact", ContactID) == null || !IsDate(CallTime) || !int.TryParse(Duration, out seconds) || seconds < int.Parse(GetMinimumCallTimeConfig())) return false;
             Rows("Call").Add(new[] { "K" + (Rows("Call").Count + 1), UserID.ToString(), ContactID, PhnNo, CallType, CallTime, Duration, "Open" });
             Synced(UserID);
             return true;
@@ -251,7 +252,8 @@ namespace ZensaVia.Stubs {
 
         public bool SaveLogActivityV2(Stream data) => Records(data).Select(r => {
             if (Row("Contact", Get(r, "ContactID")) == null || Row("ActType", Get(r, "ActivityID")) == null) return false;
-            string date = Get(r, "Date") == "" ? DateTime.Today.ToString("yyyy-MM-dd") : Get(r, "Date");
+            string date = Get(r, "Date") == "" ? DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : Get(r, "Date");
+            if (!IsDate(date)) return false;
             Rows("Act").Add(new[] { "V" + (Rows("Act").Count + 1), Get(r, "UserID"), Get(r, "ContactID"), Get(r, "ActivityID"), date, Get(r, "Notes") });
             Synced(ToInt(Get(r, "UserID")));
             return true;
