@@ -1,4 +1,4 @@
-// One test a job of ../shared/JOBS.md, each through the real MobileServiceV2Client against the stand-in.
+// One test for each job a caller has, each through the real MobileServiceV2Client against the stand-in.
 namespace ZensaVia.Tests {
     using System;
     using System.Collections.Generic;
